@@ -6,7 +6,7 @@ namespace zenraLix.Api.JsonConverter
     /// <summary>
     /// Writes ints as JSON strings and reads them from either strings or numbers.
     /// </summary>
-    public class IntConverter : JsonConverter
+    public class IntConverter : Newtonsoft.Json.JsonConverter
     {
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
