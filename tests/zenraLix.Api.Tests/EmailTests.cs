@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
-using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Xunit;
 using zenraLix.Api.ViewModels;
 
