@@ -123,6 +123,7 @@ namespace zenraLix.Api.Tests
         [InlineData("Cher", "Cher", "")]
         [InlineData(" Lee", "Lee", "")]
         [InlineData("Lee ", "Lee", "")]
+        [InlineData(null, null, null)]
         public void NameOnCardSplitsAtTheLastSpace(string nameOnCard, string firstName, string lastName)
         {
             var written = JObject.Parse(JsonConvert.SerializeObject(new GuaranteeViewModel { NameOnCard = nameOnCard }));

@@ -75,14 +75,14 @@ namespace zenraLix.Api.Pms.ViewModels
         }
 
         /// <summary>
-        /// Splits NameOnCard once at its last space and caches the result. Throws if NameOnCard is
-        /// null.
+        /// Splits NameOnCard once at its last space and caches the result. While NameOnCard is null
+        /// both names stay null.
         /// </summary>
         private void SetNames()
         {
             // A null firstName means not yet computed; once set to empty, later calls reuse the
             // cached values.
-            if (this.firstName == null)
+            if (this.firstName == null && this.NameOnCard != null)
             {
                 this.firstName = string.Empty;
                 this.lastName = string.Empty;
