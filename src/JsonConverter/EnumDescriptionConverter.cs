@@ -50,9 +50,9 @@ namespace zenraLix.Api.JsonConverter
         {
             // Nullable enums are unwrapped so that a property typed AreaUnit? reads the same way
             // as AreaUnit.
-            var isNullable = Nullable.GetUnderlyingType(objectType);
+            var underlyingType = Nullable.GetUnderlyingType(objectType);
             var isEnum = objectType.IsEnum;
-            var isNullableEnum = isNullable != null && isNullable.IsEnum;
+            var isNullableEnum = underlyingType != null && underlyingType.IsEnum;
             if ( !isEnum && !isNullableEnum)
             {
                 throw new InvalidOperationException("Only type Enum is supported");
@@ -64,7 +64,7 @@ namespace zenraLix.Api.JsonConverter
             {
                 var value = (string)reader.Value;
                 //Workaround for enums which has no/empty description
-                var fields = (isEnum ? objectType : isNullable).GetFields() ?? Enumerable.Empty<FieldInfo>();
+                var fields = (isEnum ? objectType : underlyingType).GetFields() ?? Enumerable.Empty<FieldInfo>();
                 if (fields.Any())
                 {
                     foreach (var field in fields)
