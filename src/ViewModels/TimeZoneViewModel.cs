@@ -18,18 +18,16 @@ namespace zenraLix.Api.ViewModels
         /// </summary>
         public static TimeZoneInfo GetTimeZoneInfo(this TimeZoneViewModel timeZone)
         {
-            TimeZoneInfo timeZoneInfo = null;
             try
             {
                 // For Windows, use Name
-                timeZoneInfo = TimeZoneInfo.FindSystemTimeZoneById(timeZone.Name);
+                return TimeZoneInfo.FindSystemTimeZoneById(timeZone.Name);
             }
             catch
             {
                 // For Linux, use IanaCode
-                timeZoneInfo = TimeZoneInfo.FindSystemTimeZoneById(timeZone.IanaCode);
+                return TimeZoneInfo.FindSystemTimeZoneById(timeZone.IanaCode);
             }
-            return timeZoneInfo;
         }
 
         /// <summary>
