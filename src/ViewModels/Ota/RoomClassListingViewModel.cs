@@ -8,7 +8,7 @@ namespace zenraLix.Api.ViewModels.Ota
     public class RoomClassListingViewModel
     {
         public ClientViewModel Client { get; set; }
-        public Pms.ViewModels.RoomClassViewModel RoomClass { get; set; }
+        public RoomClassViewModel RoomClass { get; set; }
         public PropertyViewModel Property { get; set; }
         public ListingsViewModel Listings { get; set; }
         public SynchronizationViewModel CalendarSynchronization { get; set; }

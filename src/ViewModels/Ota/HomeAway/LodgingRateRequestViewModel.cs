@@ -14,8 +14,8 @@ namespace zenraLix.Api.ViewModels.Ota.HomeAway
         public string CurrencyCode { get; set; }
         public DateRangeViewModel DateRange { get; set; }
         public decimal? ListingPrice { get; set; }
-        public IEnumerable<zenraLix.Api.Pms.ViewModels.RateUpdateViewModel> Rates { get; set; }
-        public IEnumerable<zenraLix.Api.Pms.ViewModels.TaxItemViewModel> Taxes { get; set; }
-        public IEnumerable<zenraLix.Api.Pms.ViewModels.FeeItemViewModel> Fees { get; set; }
+        public IEnumerable<RateUpdateViewModel> Rates { get; set; }
+        public IEnumerable<TaxItemViewModel> Taxes { get; set; }
+        public IEnumerable<FeeItemViewModel> Fees { get; set; }
     }
 }
